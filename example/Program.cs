@@ -59,17 +59,16 @@ namespace Example
                 }
 
                 object[] values = parameters.Select(p => p.ParameterType == typeof(int) ? int.Parse(words[p.Position + 1]) : (object)words[p.Position + 1]).ToArray();
-                Handler(type, name).DynamicInvoke(values);
+                Handler(type, name, parameters).DynamicInvoke(values);
             }
         }
 
         /// <summary>
-        /// Builds a handler of the given delegate type that reports its values through Log.
+        /// Builds a handler of the given delegate type, with its Invoke parameters, that reports its values through Log.
         /// </summary>
-        private static Delegate Handler(Type type, string name)
+        private static Delegate Handler(Type type, string name, ParameterInfo[] invokeParameters)
         {
-            ParameterExpression[] parameters = type.GetMethod("Invoke").GetParameters()
-                .Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToArray();
+            ParameterExpression[] parameters = invokeParameters.Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToArray();
             Expression values = Expression.NewArrayInit(typeof(object), parameters.Select(p => Expression.Convert(p, typeof(object))));
             MethodInfo report = typeof(Program).GetMethod(nameof(Report), BindingFlags.NonPublic | BindingFlags.Static);
             Expression call = Expression.Call(report, Expression.Constant(name), Expression.Constant(parameters.Select(p => p.Name).ToArray()), values);
